@@ -298,6 +298,7 @@ namespace ZenmeNo
                 strFullXSDPath = StringHolder.StringDecryptor.ReKVNXmZH(13824) + showTextBoxText;
                 return xsdCheckError;
             }
+            xsdCheckError.Clear();
             try
             {
                 XmlReaderSettings settings = new XmlReaderSettings();
