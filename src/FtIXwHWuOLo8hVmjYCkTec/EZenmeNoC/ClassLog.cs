@@ -14,6 +14,7 @@ namespace ZenmeNo.Extern
         private string m_LogPath = null;
         public static void WriteLog(string log)
         {
+            getInstance().WriteOpLog(log);
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace ZenmeNo.Extern
 
                     while (true)
                     {
-                        size = (int)ZipInputStream.GetMethod("Read").Invoke(s, new object[] { data, 0, data.Length });
+                        size = (int)ZipInputStream.GetMethod("Read", new Type[] { typeof(byte[]), typeof(int), typeof(int) }).Invoke(s, new object[] { data, 0, data.Length });
 
                         if (size > 0)
                         {
@@ -151,7 +151,7 @@ namespace ZenmeNo.Extern
                     
                 }
             }
-            ZipInputStream.GetMethod("CloseEntry").Invoke(s, null);
+            ZipInputStream.GetMethod("Close").Invoke(s, null);
         }
 
         /// <summary>
@@ -163,7 +163,7 @@ namespace ZenmeNo.Extern
         public bool ValidateXml(string XMLPath, string area)
         {
             string strError = "";
-            string str = m_strPath + @"\zipsafeinfodda";
+            string str = Path.Combine(m_strPath, "zipsafeinfodda");
             if (Directory.Exists(str))
             {
                 Directory.Delete(str, true);
@@ -173,7 +173,7 @@ namespace ZenmeNo.Extern
             try
             {
                 //获取xdd安全检查文件路径
-                Stream ss = new MemoryStream(File.ReadAllBytes(AppDomain.CurrentDomain.BaseDirectory + @"xml\" + area + @"xsd\dwgc.xsd"));
+                Stream ss = new MemoryStream(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", area + "xsd", "dwgc.xsd")));
                 string QDFilePath = Path.Combine(str, m_name);
                 List<string> xsdresult = XsdCheck(QDFilePath, ss);
                 if (xsdresult.Count > 0)
@@ -194,7 +194,7 @@ namespace ZenmeNo.Extern
                     List<string> messagelist = new List<string>() { };
 
 
-                    string filePath = AppDomain.CurrentDomain.BaseDirectory + @"xml\" + area + @"xsd\Validation.xsd";
+                    string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", area + "xsd", "Validation.xsd");
                     Stream ss1 = null;
                     foreach (System.Xml.XmlNode node in xmlDoc.SelectNodes(m_nodepath))
                     {
@@ -202,7 +202,7 @@ namespace ZenmeNo.Extern
                         try
                         {
                             ss1 = new MemoryStream(File.ReadAllBytes(filePath));
-                            messagelist = XsdCheck((str + @"\" + nodepath), ss1);
+                            messagelist = XsdCheck(Path.Combine(str, nodepath), ss1);
                             if (messagelist.Count > 0)
                             {
                                 strError += System.Environment.NewLine;
@@ -230,7 +230,7 @@ namespace ZenmeNo.Extern
                     string nodepath = "";
                     List<string> messagelist = new List<string>() { };
 
-                    string filePath = AppDomain.CurrentDomain.BaseDirectory + @"xml\" + area + @"xsd\Validation.xsd";
+                    string filePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", area + "xsd", "Validation.xsd");
                     Stream ss1 = null;
                     foreach (System.Xml.XmlNode node in xmlDoc.SelectNodes(m_Howtonodepath))
                     {
@@ -239,7 +239,7 @@ namespace ZenmeNo.Extern
                         {
                             ss1 = new MemoryStream(File.ReadAllBytes(filePath));
 
-                            messagelist = XsdCheck((str + @"\" + nodepath), ss1);
+                            messagelist = XsdCheck(Path.Combine(str, nodepath), ss1);
                             if (messagelist.Count > 0)
                             {
                                 strError += nodepath;

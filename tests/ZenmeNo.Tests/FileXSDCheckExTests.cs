@@ -1,0 +1,94 @@
+using System;
+using System.IO;
+using System.Text;
+using ICSharpCode.SharpZipLib.Zip;
+using Xunit;
+using ZenmeNo.Extern;
+
+namespace ZenmeNo.Tests
+{
+    // One class: every FileXSDCheckEx unzips into the same folder beside the assembly.
+    public class FileXSDCheckExTests
+    {
+        private const string Main = "<GongCheng Mc=\"楼\"><DanXiangGc Mc=\"一\" WenJian=\"a.xml\" /><DanXiangGc Mc=\"二\" WenJian=\"b.xml\" /></GongCheng>";
+
+        private static string Package(string main, string partB)
+        {
+            string path = Path.GetTempFileName();
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(path)))
+            {
+                string[][] entries = { new[] { "main.xml", main }, new[] { "a.xml", "<QingDan Mc=\"甲\" />" }, new[] { "b.xml", partB } };
+                foreach (string[] entry in entries)
+                {
+                    zip.PutNextEntry(new ZipEntry(entry[0]));
+                    byte[] data = Encoding.UTF8.GetBytes(entry[1]);
+                    zip.Write(data, 0, data.Length);
+                }
+            }
+            return path;
+        }
+
+        private static string LogText()
+        {
+            string file = Path.Combine(ClassLog.strPath, "ErrorLog" + DateTime.Now.ToString("yyyyMM") + ".log");
+            using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Encoding.Unicode))
+            {
+                return reader.ReadToEnd();
+            }
+        }
+
+        private static FileXSDCheckEx Checker()
+        {
+            FileXSDCheckEx checker = new FileXSDCheckEx();
+            checker.Reset();
+            checker.SetXmFileName("main.xml");
+            return checker;
+        }
+
+        [Fact]
+        public void ValidateXmlChecksTheMainFileAndTheFilesItNames()
+        {
+            FileXSDCheckEx checker = Checker();
+            checker.SetDxgcInfo("/GongCheng/DanXiangGc", "WenJian");
+            Assert.True(checker.ValidateXml(Package(Main, "<QingDan Mc=\"乙\" />"), ""));
+
+            Assert.False(checker.ValidateXml(Package(Main, "<QingDan Name=\"乙\" />"), ""));
+            Assert.Contains("QingDan行错误:", LogText());
+
+            Assert.False(checker.ValidateXml(Package("<GongCheng />", "<QingDan Mc=\"乙\" />"), ""));
+        }
+
+        [Fact]
+        public void DwgcInfoSelectsThePartsAndResetTurnsItOff()
+        {
+            string broken = Package(Main, "<QingDan />");
+            FileXSDCheckEx checker = Checker();
+            checker.SetDwgcInfo("/GongCheng/DanXiangGc", "WenJian");
+            Assert.False(checker.ValidateXml(broken, ""));
+
+            checker.SetDxgcInfo("/GongCheng/DanXiangGc", "WenJian");
+            checker.Reset();
+            checker.SetXmFileName("main.xml");
+            Assert.True(checker.ValidateXml(broken, ""));
+        }
+
+        [Fact]
+        public void XsdCheckNamesTheFailingElement()
+        {
+            string xml = Path.GetTempFileName();
+            File.WriteAllText(xml, "<QingDan><X /></QingDan>");
+            string xsd = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", "xsd", "Validation.xsd");
+            Assert.Collection(new FileXSDCheckEx().XsdCheck(xml, File.OpenRead(xsd)),
+                error => Assert.Equal("QingDan行错误:The required attribute 'Mc' is missing.", error),
+                error => Assert.StartsWith("QingDan\\X行错误:", error));
+        }
+
+        [Fact]
+        public void WriteLogAppendsTheLine()
+        {
+            string line = "日志" + Guid.NewGuid();
+            ClassLog.WriteLog(line);
+            Assert.Contains(line, LogText());
+        }
+    }
+}
