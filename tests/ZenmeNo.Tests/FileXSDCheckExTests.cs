@@ -56,6 +56,7 @@ namespace ZenmeNo.Tests
             Assert.Contains("QingDan行错误:", LogText());
 
             Assert.False(checker.ValidateXml(Package("<GongCheng />", "<QingDan Mc=\"乙\" />"), ""));
+            Assert.False(checker.ValidateXml(Path.Combine(ClassLog.strPath, "none.zip"), ""));
         }
 
         [Fact]

@@ -168,10 +168,10 @@ namespace ZenmeNo.Extern
             {
                 Directory.Delete(str, true);
             }
-            //解压xml压缩文件
-            UnZip(XMLPath, str);
             try
             {
+                //解压xml压缩文件
+                UnZip(XMLPath, str);
                 //获取xdd安全检查文件路径
                 Stream ss = new MemoryStream(File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", area + "xsd", "dwgc.xsd")));
                 string QDFilePath = Path.Combine(str, m_name);
