@@ -57,6 +57,14 @@ namespace ZenmeNo.Tests
 
             Assert.False(checker.ValidateXml(Package("<GongCheng />", "<QingDan Mc=\"乙\" />"), ""));
             Assert.False(checker.ValidateXml(Path.Combine(ClassLog.strPath, "none.zip"), ""));
+
+            string outside = Path.GetTempFileName();
+            using (ZipOutputStream zip = new ZipOutputStream(File.Create(outside)))
+            {
+                zip.PutNextEntry(new ZipEntry("../main.xml"));
+            }
+            Assert.False(checker.ValidateXml(outside, ""));
+            Assert.False(File.Exists(Path.Combine(ClassLog.strPath, "main.xml")));
         }
 
         [Fact]

@@ -106,11 +106,16 @@ namespace ZenmeNo.Extern
                 }
 
                 string fileName = (string)zipEntry.GetType().GetProperty("Name").GetValue(zipEntry, null);
-                string directoryName = outPath + Path.DirectorySeparatorChar + fileName;
+                string directoryName = Path.GetFullPath(outPath + Path.DirectorySeparatorChar + fileName);
                 string path = Path.GetDirectoryName(directoryName);
                 // 排查图片格式
                 string str = Path.GetFileName(fileName);
                 string ext = Path.GetExtension(fileName);
+                // 跳过解压目录之外的项
+                if (!directoryName.StartsWith(Path.GetFullPath(outPath) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                {
+                    continue;
+                }
                 if (!Directory.Exists(path))
                 {
                     Directory.CreateDirectory(path);
@@ -129,7 +134,7 @@ namespace ZenmeNo.Extern
                             continue;
                         }
                     }
-                    FileStream fileStreamobj = File.Create(outPath + Path.DirectorySeparatorChar + fileName);
+                    FileStream fileStreamobj = File.Create(directoryName);
                     int size = 2048;
                     byte[] data = new byte[size];
 
