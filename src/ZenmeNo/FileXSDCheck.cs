@@ -21,10 +21,10 @@ namespace ZenmeNo
         }
         private System.Reflection.Assembly OnAssemblyResolve(object sender, System.ResolveEventArgs args)
         {
-            if (args.Name.StartsWith(StringHolder.StringDecryptor.ReKVNXmZH(13320)))
+            if (args.Name.StartsWith(StringHolder.StringDecryptor.GetString(13320)))
             {
                 return System.Reflection.Assembly.LoadFile(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location),
-                StringHolder.StringDecryptor.ReKVNXmZH(13410)));
+                StringHolder.StringDecryptor.GetString(13410)));
             }
             return null;
         }
@@ -32,52 +32,52 @@ namespace ZenmeNo
                             string clsProjectType, string clsBiaoDuanType, string clsFileType, string strUseZBTempCode
                           , string strBackUp1, string strBackUp2, string strBackUp3)
         {
-            if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13476))
+            if (clsDiQu == StringHolder.StringDecryptor.GetString(13476))
             {
                 return new List<string>();
             }
-            if ((clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484)
-                || clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
-                && (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13500) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13508) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13516) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13524)))
+            if ((clsDiQu == StringHolder.StringDecryptor.GetString(13484)
+                || clsDiQu == StringHolder.StringDecryptor.GetString(13492))
+                && (clsFileType == StringHolder.StringDecryptor.GetString(13500) || clsFileType == StringHolder.StringDecryptor.GetString(13508) || clsFileType == StringHolder.StringDecryptor.GetString(13516) || clsFileType == StringHolder.StringDecryptor.GetString(13524)))
             {
-                string ver = StringHolder.StringDecryptor.ReKVNXmZH(13532);
+                string ver = StringHolder.StringDecryptor.GetString(13532);
                 string vers = getVersion(XmlFilePath);
                 if (vers != null)
                 {
                     ver = vers;
                 }
 
-                if (ver == StringHolder.StringDecryptor.ReKVNXmZH(13542) || ver == "")
+                if (ver == StringHolder.StringDecryptor.GetString(13542) || ver == "")
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13552);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13552);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13560);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13560);
                     }
                 }
-                else if (ver == StringHolder.StringDecryptor.ReKVNXmZH(13566))
+                else if (ver == StringHolder.StringDecryptor.GetString(13566))
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13576);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13576);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13584);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13584);
                     }
                 }
-                else if (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13500))
+                else if (clsFileType == StringHolder.StringDecryptor.GetString(13500))
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13576);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13576);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13584);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13584);
                     }
 
 
@@ -85,16 +85,16 @@ namespace ZenmeNo
 
 
             }
-            if (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13508))
+            if (clsFileType == StringHolder.StringDecryptor.GetString(13508))
             {
-                clsFileType = StringHolder.StringDecryptor.ReKVNXmZH(13500);
+                clsFileType = StringHolder.StringDecryptor.GetString(13500);
             }
-            if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484) || clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13552))
+            if (clsDiQu == StringHolder.StringDecryptor.GetString(13484) || clsDiQu == StringHolder.StringDecryptor.GetString(13552))
             {
-                if ((strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13592) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13608) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13620) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13640)) & clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13658))
+                if ((strUseZBTempCode == StringHolder.StringDecryptor.GetString(13592) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13608) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13620) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13640)) & clsFileType == StringHolder.StringDecryptor.GetString(13658))
                 {
-                    clsProjectType = StringHolder.StringDecryptor.ReKVNXmZH(13664);
-                    clsBiaoDuanType = StringHolder.StringDecryptor.ReKVNXmZH(13670);
+                    clsProjectType = StringHolder.StringDecryptor.GetString(13664);
+                    clsBiaoDuanType = StringHolder.StringDecryptor.GetString(13670);
                 }
 
             }
@@ -119,9 +119,9 @@ namespace ZenmeNo
             using (XmlReader reader1 = XmlReader.Create(XmlFilePath, set))
             {
 
-                while (reader1.ReadToFollowing(StringHolder.StringDecryptor.ReKVNXmZH(13694)))
+                while (reader1.ReadToFollowing(StringHolder.StringDecryptor.GetString(13694)))
                 {
-                    return reader1.GetAttribute(StringHolder.StringDecryptor.ReKVNXmZH(13676));
+                    return reader1.GetAttribute(StringHolder.StringDecryptor.GetString(13676));
                 }
 
             }
@@ -139,72 +139,72 @@ namespace ZenmeNo
                             string clsProjectType, string clsBiaoDuanType, string clsFileType, string strUseZBTempCode
                           , string strBackUp1, string strBackUp2, string strBackUp3, out string strFullXSDPath)
         {
-            if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13476))
+            if (clsDiQu == StringHolder.StringDecryptor.GetString(13476))
             {
-                strFullXSDPath = StringHolder.StringDecryptor.ReKVNXmZH(13718);
+                strFullXSDPath = StringHolder.StringDecryptor.GetString(13718);
                 return new List<string>();
             }
-            if ((clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484)
-                || clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
-                && (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13500) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13508) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13516) || clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13524)))
+            if ((clsDiQu == StringHolder.StringDecryptor.GetString(13484)
+                || clsDiQu == StringHolder.StringDecryptor.GetString(13492))
+                && (clsFileType == StringHolder.StringDecryptor.GetString(13500) || clsFileType == StringHolder.StringDecryptor.GetString(13508) || clsFileType == StringHolder.StringDecryptor.GetString(13516) || clsFileType == StringHolder.StringDecryptor.GetString(13524)))
             {
-                string ver = StringHolder.StringDecryptor.ReKVNXmZH(13532);
+                string ver = StringHolder.StringDecryptor.GetString(13532);
                 string vers = getVersion(XmlFilePath);
                 if (vers != null)
                 {
                     ver = vers;
                 }
 
-                if (ver == StringHolder.StringDecryptor.ReKVNXmZH(13542) || ver == "")
+                if (ver == StringHolder.StringDecryptor.GetString(13542) || ver == "")
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13552);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13552);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13560);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13560);
                     }
                 }
-                else if (ver == StringHolder.StringDecryptor.ReKVNXmZH(13566))
+                else if (ver == StringHolder.StringDecryptor.GetString(13566))
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13576);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13576);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13584);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13584);
                     }
                 }
-                else if (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13500))
+                else if (clsFileType == StringHolder.StringDecryptor.GetString(13500))
                 {
-                    if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484))
+                    if (clsDiQu == StringHolder.StringDecryptor.GetString(13484))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13576);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13576);
                     }
-                    else if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13492))
+                    else if (clsDiQu == StringHolder.StringDecryptor.GetString(13492))
                     {
-                        clsDiQu = StringHolder.StringDecryptor.ReKVNXmZH(13584);
+                        clsDiQu = StringHolder.StringDecryptor.GetString(13584);
                     }
 
 
                 }
             }
 
-            if (clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13508))
+            if (clsFileType == StringHolder.StringDecryptor.GetString(13508))
             {
-                clsFileType = StringHolder.StringDecryptor.ReKVNXmZH(13500);
+                clsFileType = StringHolder.StringDecryptor.GetString(13500);
             }
 
-            if (clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13484) || clsDiQu == StringHolder.StringDecryptor.ReKVNXmZH(13552))
+            if (clsDiQu == StringHolder.StringDecryptor.GetString(13484) || clsDiQu == StringHolder.StringDecryptor.GetString(13552))
             {
-                if ((strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13592) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13608) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13620) || strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13640)) & clsFileType == StringHolder.StringDecryptor.ReKVNXmZH(13658))
+                if ((strUseZBTempCode == StringHolder.StringDecryptor.GetString(13592) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13608) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13620) || strUseZBTempCode == StringHolder.StringDecryptor.GetString(13640)) & clsFileType == StringHolder.StringDecryptor.GetString(13658))
                 {
-                    clsProjectType = StringHolder.StringDecryptor.ReKVNXmZH(13664);
-                    clsBiaoDuanType = StringHolder.StringDecryptor.ReKVNXmZH(13670);
+                    clsProjectType = StringHolder.StringDecryptor.GetString(13664);
+                    clsBiaoDuanType = StringHolder.StringDecryptor.GetString(13670);
                 }
-                if (strUseZBTempCode == StringHolder.StringDecryptor.ReKVNXmZH(13736))
+                if (strUseZBTempCode == StringHolder.StringDecryptor.GetString(13736))
                 {
                     xsdCheckError.Clear();
                     strFullXSDPath = "";
@@ -292,10 +292,10 @@ namespace ZenmeNo
             if (sm == null)
             {
                 xsdCheckError.Clear();
-                string strErrorMsg1 = StringHolder.StringDecryptor.ReKVNXmZH(13756) + clsDiQu.ToString() + StringHolder.StringDecryptor.ReKVNXmZH(13800);
-                string showTextBoxText = strErrorMsg1 + strUseZBTempCode + StringHolder.StringDecryptor.ReKVNXmZH(13800) + ClsEnum.GetProjectType(clsProjectType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + ClsEnum.GetBiaoDuanType(clsBiaoDuanType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + ClsEnum.GetFileType(clsFileType) + StringHolder.StringDecryptor.ReKVNXmZH(13812);
-                xsdCheckError.Add(StringHolder.StringDecryptor.ReKVNXmZH(13824) + showTextBoxText);
-                strFullXSDPath = StringHolder.StringDecryptor.ReKVNXmZH(13824) + showTextBoxText;
+                string strErrorMsg1 = StringHolder.StringDecryptor.GetString(13756) + clsDiQu.ToString() + StringHolder.StringDecryptor.GetString(13800);
+                string showTextBoxText = strErrorMsg1 + strUseZBTempCode + StringHolder.StringDecryptor.GetString(13800) + ClsEnum.GetProjectType(clsProjectType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetBiaoDuanType(clsBiaoDuanType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetFileType(clsFileType) + StringHolder.StringDecryptor.GetString(13812);
+                xsdCheckError.Add(StringHolder.StringDecryptor.GetString(13824) + showTextBoxText);
+                strFullXSDPath = StringHolder.StringDecryptor.GetString(13824) + showTextBoxText;
                 return xsdCheckError;
             }
             xsdCheckError.Clear();
@@ -327,13 +327,13 @@ namespace ZenmeNo
                             while (parent != null)
                             {
 
-                                strPath = parent.Name + StringHolder.StringDecryptor.ReKVNXmZH(13848) + strPath;
+                                strPath = parent.Name + StringHolder.StringDecryptor.GetString(13848) + strPath;
                                 parent = parent.ParentNode;
                             }
 
-                            if (strPath.StartsWith(StringHolder.StringDecryptor.ReKVNXmZH(14166)))
+                            if (strPath.StartsWith(StringHolder.StringDecryptor.GetString(14166)))
                             {
-                                strPath = strPath.Substring(StringHolder.StringDecryptor.ReKVNXmZH(14166).Length);
+                                strPath = strPath.Substring(StringHolder.StringDecryptor.GetString(14166).Length);
                             }
                             strPath = strPath.TrimEnd('\\');
 
@@ -342,7 +342,7 @@ namespace ZenmeNo
                         string strMessage = "";
                         if (!string.IsNullOrEmpty(strPath))
                         {
-                            strMessage = strPath + StringHolder.StringDecryptor.ReKVNXmZH(13854) + t.Message;
+                            strMessage = strPath + StringHolder.StringDecryptor.GetString(13854) + t.Message;
                         }
                         else
                         {
@@ -365,7 +365,7 @@ namespace ZenmeNo
                             {
                                 if (xsdCheckError[i][0] != '\\')
                                 {
-                                    xsdCheckError[i] = strPath2 + StringHolder.StringDecryptor.ReKVNXmZH(13848) + strCurName + StringHolder.StringDecryptor.ReKVNXmZH(13854) + xsdCheckError[i];
+                                    xsdCheckError[i] = strPath2 + StringHolder.StringDecryptor.GetString(13848) + strCurName + StringHolder.StringDecryptor.GetString(13854) + xsdCheckError[i];
                                 }
                             }
                             if (!myXmlReader.IsEmptyElement)
@@ -374,7 +374,7 @@ namespace ZenmeNo
                                 strPath2 = "";
                                 foreach (var tag in stack)
                                 {
-                                    strPath2 = StringHolder.StringDecryptor.ReKVNXmZH(13848) + tag + strPath2;
+                                    strPath2 = StringHolder.StringDecryptor.GetString(13848) + tag + strPath2;
                                 }
                             }
                         }
@@ -388,13 +388,13 @@ namespace ZenmeNo
                             strPath2 = "";
                             foreach (var tag in stack)
                             {
-                                strPath2 = StringHolder.StringDecryptor.ReKVNXmZH(13848) + tag + strPath2;
+                                strPath2 = StringHolder.StringDecryptor.GetString(13848) + tag + strPath2;
                             }
                             for (int i = 0; i < xsdCheckError.Count; ++i)
                             {
                                 if (xsdCheckError[i][0] != '\\')
                                 {
-                                    xsdCheckError[i] = strPath2 + StringHolder.StringDecryptor.ReKVNXmZH(13848) + strCurName + StringHolder.StringDecryptor.ReKVNXmZH(13854) + xsdCheckError[i];
+                                    xsdCheckError[i] = strPath2 + StringHolder.StringDecryptor.GetString(13848) + strCurName + StringHolder.StringDecryptor.GetString(13854) + xsdCheckError[i];
                                 }
                             }
 
@@ -407,7 +407,7 @@ namespace ZenmeNo
             catch (Exception e)
             {
                 xsdCheckError.Clear();
-                xsdCheckError.Add(StringHolder.StringDecryptor.ReKVNXmZH(13860) + e.Message);
+                xsdCheckError.Add(StringHolder.StringDecryptor.GetString(13860) + e.Message);
             }
             return xsdCheckError;
         }
@@ -415,11 +415,11 @@ namespace ZenmeNo
 
         private Stream FindSchemaStream(ClsEnum.地区 diQu, ClsEnum.工程类型 projectType, ClsEnum.标段类型 biaoDuanType, ClsEnum.文件类型 fileType, string tempCode, out string fullXSDFileName)
         {
-            string FullXSDFileName1 = diQu.ToString() + StringHolder.StringDecryptor.ReKVNXmZH(13888);
+            string FullXSDFileName1 = diQu.ToString() + StringHolder.StringDecryptor.GetString(13888);
             string FullXSDFileName2 = ClsEnum.GetFileType(fileType);
             string FullXSDFileName = "";
 
-            FullXSDFileName = FullXSDFileName1 + tempCode + StringHolder.StringDecryptor.ReKVNXmZH(13888) + ClsEnum.GetProjectType(projectType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.ReKVNXmZH(13812);
+            FullXSDFileName = FullXSDFileName1 + tempCode + StringHolder.StringDecryptor.GetString(13888) + ClsEnum.GetProjectType(projectType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.GetString(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.GetString(13812);
             Stream sm = ReadZipEntry(FullXSDFileName);
             if (sm != null)
             {
@@ -428,7 +428,7 @@ namespace ZenmeNo
             }
 
 
-            FullXSDFileName = FullXSDFileName1 + ClsEnum.GetProjectType(projectType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.ReKVNXmZH(13812);
+            FullXSDFileName = FullXSDFileName1 + ClsEnum.GetProjectType(projectType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.GetString(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.GetString(13812);
             sm = ReadZipEntry(FullXSDFileName);
             if (sm != null)
             {
@@ -436,7 +436,7 @@ namespace ZenmeNo
                 return sm;
             }
 
-            FullXSDFileName = FullXSDFileName1 + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.ReKVNXmZH(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.ReKVNXmZH(13812);
+            FullXSDFileName = FullXSDFileName1 + ClsEnum.GetBiaoDuanType(biaoDuanType) + StringHolder.StringDecryptor.GetString(13806) + FullXSDFileName2 + StringHolder.StringDecryptor.GetString(13812);
             sm = ReadZipEntry(FullXSDFileName);
             if (sm != null)
             {
@@ -444,7 +444,7 @@ namespace ZenmeNo
                 return sm;
             }
 
-            FullXSDFileName = FullXSDFileName1 + FullXSDFileName2 + StringHolder.StringDecryptor.ReKVNXmZH(13812);
+            FullXSDFileName = FullXSDFileName1 + FullXSDFileName2 + StringHolder.StringDecryptor.GetString(13812);
             sm = ReadZipEntry(FullXSDFileName);
             if (sm != null)
             {
@@ -458,16 +458,16 @@ namespace ZenmeNo
         {
             try
             {
-                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringHolder.StringDecryptor.ReKVNXmZH(13894));
-                Stream zipStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringHolder.StringDecryptor.ReKVNXmZH(13908));
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(StringHolder.StringDecryptor.GetString(13894));
+                Stream zipStream = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringHolder.StringDecryptor.GetString(13908));
 
-                Type zipFile = GetZipType(StringHolder.StringDecryptor.ReKVNXmZH(13968));
+                Type zipFile = GetZipType(StringHolder.StringDecryptor.GetString(13968));
                 object zip = zipFile.GetConstructor(new Type[] { typeof(Stream) }).Invoke(new object[] { zipStream });
 
 
                 Stream outStream = null;
 
-                int entry = (int)zipFile.GetMethod(StringHolder.StringDecryptor.ReKVNXmZH(14042)).Invoke(zip, new object[] { location, true });
+                int entry = (int)zipFile.GetMethod(StringHolder.StringDecryptor.GetString(14042)).Invoke(zip, new object[] { location, true });
                 if (entry != -1)
                 {
                     SecureString password = new SecureString();
@@ -476,11 +476,11 @@ namespace ZenmeNo
                         password.AppendChar((char)((i * 7) % 255));
                     }
                     IntPtr passwordPtr = Marshal.SecureStringToBSTR(password);
-                    zipFile.GetProperty(StringHolder.StringDecryptor.ReKVNXmZH(14064)).SetValue(zip, Marshal.PtrToStringBSTR(passwordPtr), null);
+                    zipFile.GetProperty(StringHolder.StringDecryptor.GetString(14064)).SetValue(zip, Marshal.PtrToStringBSTR(passwordPtr), null);
                     Marshal.ZeroFreeBSTR(passwordPtr);
 
                     outStream = new MemoryStream();
-                    Stream zipInput = (Stream)zipFile.GetMethod(StringHolder.StringDecryptor.ReKVNXmZH(14084), new Type[] { typeof(int) }).Invoke(zip, new object[] { entry });
+                    Stream zipInput = (Stream)zipFile.GetMethod(StringHolder.StringDecryptor.GetString(14084), new Type[] { typeof(int) }).Invoke(zip, new object[] { entry });
                     int count = 2048;
                     byte[] buffer = new byte[2048];
                     while (true)
@@ -493,18 +493,18 @@ namespace ZenmeNo
                         outStream.Write(buffer, 0, count);
                     }
                     outStream.Position = 0;
-                    ClassLog.WriteLog(StringHolder.StringDecryptor.ReKVNXmZH(14116) + location);
+                    ClassLog.WriteLog(StringHolder.StringDecryptor.GetString(14116) + location);
                 }
                 zipStream.Close();
                 zipFile.
-                GetMethod(StringHolder.StringDecryptor.ReKVNXmZH(14134)).
+                GetMethod(StringHolder.StringDecryptor.GetString(14134)).
                 Invoke(zip, null);
 
                 return outStream;
             }
             catch (Exception ex)
             {
-                ClassLog.WriteLog(StringHolder.StringDecryptor.ReKVNXmZH(14148) + location + System.Environment.NewLine + ex.Message);
+                ClassLog.WriteLog(StringHolder.StringDecryptor.GetString(14148) + location + System.Environment.NewLine + ex.Message);
                 return null;
             }
         }
@@ -513,7 +513,7 @@ namespace ZenmeNo
         {
             if (DotNetZipAssembly == null)
             {
-                Stream sm = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringHolder.StringDecryptor.ReKVNXmZH(14188));
+                Stream sm = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringHolder.StringDecryptor.GetString(14188));
 
                 int length = (int)sm.Length;
                 byte[] datas = new byte[length];

@@ -7,7 +7,7 @@ namespace ZenmeNo
     {
         internal class StringDecryptor
         {
-            internal static string ReKVNXmZH(int id)
+            internal static string GetString(int id)
             {
                 switch (id)
                 {
