@@ -13,7 +13,7 @@ namespace ZenmeNo
     public class FileXSDCheck
     {
         private List<string> xsdCheckError;
-        private static System.Reflection.Assembly DotNetZipAssembly;
+        private static System.Reflection.Assembly SharpZipLibAssembly;
         public FileXSDCheck()
         {
             xsdCheckError = new List<string>();
@@ -511,7 +511,7 @@ namespace ZenmeNo
 
         public static Type GetZipType(string fullname)
         {
-            if (DotNetZipAssembly == null)
+            if (SharpZipLibAssembly == null)
             {
                 Stream sm = Assembly.GetExecutingAssembly().GetManifestResourceStream(StringHolder.StringDecryptor.GetString(14188));
 
@@ -522,13 +522,13 @@ namespace ZenmeNo
                 {
                     return null;
                 }
-                DotNetZipAssembly = Assembly.Load(datas);
+                SharpZipLibAssembly = Assembly.Load(datas);
 
 
 
             }
 
-            return DotNetZipAssembly.GetType(fullname);
+            return SharpZipLibAssembly.GetType(fullname);
         }
     }
 }
