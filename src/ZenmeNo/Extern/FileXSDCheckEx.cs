@@ -106,13 +106,13 @@ namespace ZenmeNo.Extern
                 }
 
                 string fileName = (string)zipEntry.GetType().GetProperty("Name").GetValue(zipEntry, null);
-                string directoryName = Path.GetFullPath(outPath + Path.DirectorySeparatorChar + fileName);
-                string path = Path.GetDirectoryName(directoryName);
+                string entryPath = Path.GetFullPath(outPath + Path.DirectorySeparatorChar + fileName);
+                string path = Path.GetDirectoryName(entryPath);
                 // 排查图片格式
                 string str = Path.GetFileName(fileName);
                 string ext = Path.GetExtension(fileName);
                 // 跳过解压目录之外的项
-                if (!directoryName.StartsWith(Path.GetFullPath(outPath) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+                if (!entryPath.StartsWith(Path.GetFullPath(outPath) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
                 {
                     continue;
                 }
@@ -134,7 +134,7 @@ namespace ZenmeNo.Extern
                             continue;
                         }
                     }
-                    FileStream fileStreamobj = File.Create(directoryName);
+                    FileStream fileStreamobj = File.Create(entryPath);
                     int size = 2048;
                     byte[] data = new byte[size];
 
