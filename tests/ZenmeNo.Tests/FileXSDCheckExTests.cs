@@ -30,7 +30,7 @@ namespace ZenmeNo.Tests
 
         private static string LogText()
         {
-            string file = Path.Combine(ClassLog.strPath, "ErrorLog" + DateTime.Now.ToString("yyyyMM") + ".log");
+            string file = Path.Combine(ClassLog.strPath, "ErrorLog", DateTime.Now.ToString("yyyyMM") + ".log");
             using (StreamReader reader = new StreamReader(new FileStream(file, FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Encoding.Unicode))
             {
                 return reader.ReadToEnd();

@@ -76,10 +76,11 @@ namespace ZenmeNo.Extern
                         Directory.CreateDirectory(logPath);
                     }
 
-                    string fullLogFile = logPath + (DateTime.Now.ToString("yyyyMM")) + ".log";
+                    string fullLogFile = Path.Combine(logPath, DateTime.Now.ToString("yyyyMM") + ".log");
 
-                    if (m_WriteFileStream == null || m_WriteFileStream.CanWrite == false)
+                    if (m_WriteFileStream == null || m_WriteFileStream.CanWrite == false || m_WriteFileStream.Name != fullLogFile)
                     {
+                        if (m_WriteFileStream != null) m_WriteFileStream.Close();
                         m_WriteFileStream = new FileStream(fullLogFile, FileMode.Append, FileAccess.Write, FileShare.ReadWrite);
                         m_WriteStreamWriter = new StreamWriter(m_WriteFileStream, System.Text.Encoding.Unicode);
                     }
