@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Xml;
 using ICSharpCode.SharpZipLib.Zip;
 using Xunit;
 using ZenmeNo.Extern;
@@ -58,6 +60,21 @@ namespace ZenmeNo.Tests
             Assert.False(checker.ValidateXml(Package("<GongCheng />", "<QingDan Mc=\"乙\" />"), ""));
             Assert.False(checker.ValidateXml(Path.Combine(ClassLog.strPath, "none.zip"), ""));
 
+            // 主文件的错误与之后的异常都记入日志
+            int logged = LogText().Length;
+            Assert.False(checker.ValidateXml(Package("<GongCheng><DanXiangGc Mc=\"一\" /></GongCheng>", ""), ""));
+            Assert.Contains("GongCheng行错误:", LogText().Substring(logged));
+            Assert.Contains("XSDCheck错误", LogText().Substring(logged));
+
+            // 解压出错时压缩包与解出的文件都已关闭
+            string corrupt = Package(Main, "<QingDan Mc=\"乙\" />");
+            byte[] bytes = File.ReadAllBytes(corrupt);
+            bytes[14] ^= 0xff; // 第一项的 CRC
+            File.WriteAllBytes(corrupt, bytes);
+            Assert.False(checker.ValidateXml(corrupt, ""));
+            File.Open(corrupt, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+            File.Open(Path.Combine(ClassLog.strPath, "zipsafeinfodda", "main.xml"), FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+
             string outside = Path.GetTempFileName();
             using (ZipOutputStream zip = new ZipOutputStream(File.Create(outside)))
             {
@@ -87,7 +104,15 @@ namespace ZenmeNo.Tests
             string xml = Path.GetTempFileName();
             File.WriteAllText(xml, "<QingDan><X /></QingDan>");
             string xsd = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "xml", "xsd", "Validation.xsd");
-            Assert.Collection(new FileXSDCheckEx().XsdCheck(xml, File.OpenRead(xsd)),
+            FileXSDCheckEx checker = new FileXSDCheckEx();
+            List<string> errors = checker.XsdCheck(xml, File.OpenRead(xsd));
+
+            string dtd = Path.GetTempFileName();
+            File.WriteAllText(dtd, "<!DOCTYPE QingDan [<!ELEMENT QingDan ANY>]><QingDan Mc=\"甲\" />");
+            Assert.Throws<XmlException>(() => checker.XsdCheck(dtd, File.OpenRead(xsd)));
+            File.Open(dtd, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
+
+            Assert.Collection(errors,
                 error => Assert.Equal("QingDan行错误:The required attribute 'Mc' is missing.", error),
                 error => Assert.StartsWith("QingDan\\X行错误:", error));
         }

@@ -97,6 +97,7 @@ namespace ZenmeNo.Extern
             // 根据压缩文件路径建立一个压缩文件流 ICSharpCode.SharpZipLib.Zip.ZipInputStream     .dll里的类
             Type ZipInputStream = FileXSDCheck.GetZipType("ICSharpCode.SharpZipLib.Zip.ZipInputStream");
             object s = ZipInputStream.GetConstructor(new Type[] { typeof(Stream) }).Invoke(new object[] { File.OpenRead(filePath) });
+            using ((IDisposable)s)
             while (true)
             {
                 object zipEntry = ZipInputStream.GetMethod("GetNextEntry").Invoke(s, null);
@@ -138,6 +139,7 @@ namespace ZenmeNo.Extern
                     int size = 2048;
                     byte[] data = new byte[size];
 
+                    using (fileStreamobj)
                     while (true)
                     {
                         size = (int)ZipInputStream.GetMethod("Read", new Type[] { typeof(byte[]), typeof(int), typeof(int) }).Invoke(s, new object[] { data, 0, data.Length });
@@ -151,12 +153,9 @@ namespace ZenmeNo.Extern
                             break;
                         }
                     }
-
-                    fileStreamobj.Close();
                     
                 }
             }
-            ZipInputStream.GetMethod("Close").Invoke(s, null);
         }
 
         /// <summary>
@@ -277,7 +276,7 @@ namespace ZenmeNo.Extern
             }
             catch (Exception ex)
             {
-                strError = "XSDCheck错误" + ex.Message;
+                strError += "XSDCheck错误" + ex.Message;
             }
             if (string.IsNullOrEmpty(strError))
             {
@@ -303,7 +302,7 @@ namespace ZenmeNo.Extern
         /// <returns></returns>
         public List<string> XsdCheck(string XmlFilePath, Stream ss)
         {
-            message.Clear();
+            message = new List<string>();
             System.Xml.XmlDocument xmlDoc = new System.Xml.XmlDocument();
             xmlDoc.XmlResolver = null;
             xmlDoc.Load(XmlFilePath);
@@ -321,6 +320,7 @@ namespace ZenmeNo.Extern
             }
             #endregion 校验
             System.Xml.XmlReader readrawstring = System.Xml.XmlReader.Create(XmlFilePath);
+            using (readrawstring)
             while (readrawstring.Read())
             {
                 if (readrawstring.IsStartElement())
@@ -328,7 +328,6 @@ namespace ZenmeNo.Extern
                     readrawstring.Read();
                 }
             }
-            readrawstring.Close();
             return message;
         }
 
