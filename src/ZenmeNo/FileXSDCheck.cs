@@ -206,7 +206,7 @@ namespace ZenmeNo
                 }
                 if (strUseZBTempCode == StringHolder.StringDecryptor.GetString(13736))
                 {
-                    xsdCheckError.Clear();
+                    xsdCheckError = new List<string>();
                     strFullXSDPath = "";
                     return xsdCheckError;
                 }
@@ -291,14 +291,14 @@ namespace ZenmeNo
 
             if (sm == null)
             {
-                xsdCheckError.Clear();
+                xsdCheckError = new List<string>();
                 string strErrorMsg1 = StringHolder.StringDecryptor.GetString(13756) + clsDiQu.ToString() + StringHolder.StringDecryptor.GetString(13800);
                 string showTextBoxText = strErrorMsg1 + strUseZBTempCode + StringHolder.StringDecryptor.GetString(13800) + ClsEnum.GetProjectType(clsProjectType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetBiaoDuanType(clsBiaoDuanType) + StringHolder.StringDecryptor.GetString(13806) + ClsEnum.GetFileType(clsFileType) + StringHolder.StringDecryptor.GetString(13812);
                 xsdCheckError.Add(StringHolder.StringDecryptor.GetString(13824) + showTextBoxText);
                 strFullXSDPath = StringHolder.StringDecryptor.GetString(13824) + showTextBoxText;
                 return xsdCheckError;
             }
-            xsdCheckError.Clear();
+            xsdCheckError = new List<string>();
             try
             {
                 XmlReaderSettings settings = new XmlReaderSettings();
@@ -355,6 +355,7 @@ namespace ZenmeNo
                     string strPath2 = null;
                     string strCurName = null;
                     XmlReader myXmlReader = XmlReader.Create(XmlFilePath, settings2);
+                    using (myXmlReader)
                     while (myXmlReader.Read())
                     {
                         if (myXmlReader.NodeType == XmlNodeType.Element)
@@ -400,7 +401,6 @@ namespace ZenmeNo
 
                         }
                     }
-                    myXmlReader.Close();
                 }
 
             }
@@ -492,6 +492,7 @@ namespace ZenmeNo
                         }
                         outStream.Write(buffer, 0, count);
                     }
+                    zipInput.Close();
                     outStream.Position = 0;
                     ClassLog.WriteLog(StringHolder.StringDecryptor.GetString(14116) + location);
                 }

@@ -83,7 +83,9 @@ namespace ZenmeNo.Tests
         public void AFileThatIsNotXmlGivesOneError()
         {
             string xsd;
-            List<string> errors = Check("<JingJiBiao>", "0", "1", "1", "1", "", out xsd);
+            string path = WriteXml("<JingJiBiao>");
+            List<string> errors = new FileXSDCheck().CheckXSDFile(path, "0", "1", "1", "1", "", "", "", "", out xsd);
+            File.Open(path, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();
             Assert.Single(errors);
             Assert.StartsWith("XSD校验出错:", errors[0]);
         }
@@ -93,8 +95,9 @@ namespace ZenmeNo.Tests
         {
             FileXSDCheck checker = new FileXSDCheck();
             string xsd;
-            Assert.Equal(2, checker.CheckXSDFile(WriteXml(Invalid), "0", "1", "1", "1", "", "", "", "", out xsd).Count);
+            List<string> first = checker.CheckXSDFile(WriteXml(Invalid), "0", "1", "1", "1", "", "", "", "", out xsd);
             Assert.Empty(checker.CheckXSDFile(WriteXml(Envelope30), "65", "1", "1", "11", "", "", "", "", out xsd));
+            Assert.Equal(2, first.Count);
             Assert.Equal(2, checker.CheckXSDFile(WriteXml(Invalid), "0", "1", "1", "1", "", "", "", "").Count);
         }
 
