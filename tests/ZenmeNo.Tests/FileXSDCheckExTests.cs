@@ -63,8 +63,9 @@ namespace ZenmeNo.Tests
             // 主文件的错误与之后的异常都记入日志
             int logged = LogText().Length;
             Assert.False(checker.ValidateXml(Package("<GongCheng><DanXiangGc Mc=\"一\" /></GongCheng>", ""), ""));
-            Assert.Contains("GongCheng行错误:", LogText().Substring(logged));
-            Assert.Contains("XSDCheck错误", LogText().Substring(logged));
+            string added = LogText().Substring(logged);
+            Assert.Contains("GongCheng行错误:", added);
+            Assert.Contains("XSDCheck错误", added);
 
             // 解压出错时压缩包与解出的文件都已关闭
             string corrupt = Package(Main, "<QingDan Mc=\"乙\" />");
